@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
+using System.Linq;
 
 
 namespace DentalOffice
@@ -511,6 +512,41 @@ namespace DentalOffice
             // answered No.
             DentalOfficeMain_Short main = this.Owner as DentalOfficeMain_Short;
             main.SelectShedule();
+        }
+
+        private void Btn_CreateDetailReport_Click(object sender, EventArgs e)
+        {
+            CreateReport("Отчет №1", DGV_SearchEmployeesHistory);
+        }
+
+        private void Btn_CreateSummaryReport_Click(object sender, EventArgs e)
+        {
+            CreateReport("Отчет №2", DGV_SummaryReport);
+        }
+
+        /// <summary>
+        /// Writes what the grid shows to "Name Code dd.MM.yyyy-dd.MM.yyyy.csv" in the user's
+        /// Documents folder: the column headers, then a line per row, values separated by ';'.
+        /// </summary>
+        private void CreateReport(string ReportName, DataGridView Grid)
+        {
+            string FileName = ReportName + " " + Tb_CRepEmployeeCode.Text + " " + DTP_SheduleDateStart.Value.ToString("dd.MM.yyyy") + "-" + DTP_SheduleDateEnd.Value.ToString("dd.MM.yyyy") + ".csv";
+            string FilePath = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), FileName);
+            try
+            {
+                System.Collections.Generic.List<string> Lines = new System.Collections.Generic.List<string>();
+                Lines.Add(string.Join(";", Grid.Columns.Cast<DataGridViewColumn>().Select(Column => Column.HeaderText)));
+                foreach (DataGridViewRow Row in Grid.Rows.Cast<DataGridViewRow>().Where(Row => !Row.IsNewRow))
+                {
+                    Lines.Add(string.Join(";", Row.Cells.Cast<DataGridViewCell>().Select(Cell => Convert.ToString(Cell.FormattedValue))));
+                }
+                System.IO.File.WriteAllLines(FilePath, Lines, System.Text.Encoding.UTF8);
+                MessageBox.Show("Отчет сохранен в файл " + FilePath);
+            }
+            catch
+            {
+                MessageBox.Show("Ошибка записи отчета в файл " + FilePath);
+            }
         }
 
         private void DGV_SummaryReport_DataError(object sender, DataGridViewDataErrorEventArgs e)

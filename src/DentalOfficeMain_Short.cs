@@ -42,7 +42,7 @@ namespace DentalOffice
 		private DataTable DataTable_SearchPatientsHistory = new DataTable();
 		private IContainer components;
 		private MenuStrip MenuStripFirst;
-		private ToolStripMenuItem ToolStripMenuItem_File;
+		protected ToolStripMenuItem ToolStripMenuItem_File;
 		private ToolStripSeparator toolStripSeparator1;
 		private ToolStripMenuItem ToolStripMenuItem_Close;
 		private ToolStripMenuItem ToolStripMenu_Item_Pages;
@@ -80,7 +80,7 @@ namespace DentalOffice
 		private TabPage TabPage_CreateShedule;
 		private Button Btn_RefreshMainShedule;
 		private TextBox Tb_RDate;
-		private TextBox Tb_EmpCode;
+		protected TextBox Tb_EmpCode;
 		private Label Lbl_RDate;
 		private Label Lbl_EmpCode;
 		private Button Btn_AddPatientCode;
@@ -1931,6 +1931,7 @@ namespace DentalOffice
 			this.Btn_RefreshMainShedule.Text = "Обновить";
 			this.ToolTip_Short.SetToolTip(this.Btn_RefreshMainShedule, "Обновить данные таблицы");
 			this.Btn_RefreshMainShedule.UseVisualStyleBackColor = true;
+			this.Btn_RefreshMainShedule.Click += new System.EventHandler(this.SelectShedule_Clicks);
 			// 
 			// Tb_RDate
 			// 

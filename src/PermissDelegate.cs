@@ -1,0 +1,7 @@
+namespace DentalOffice
+{
+    /// <summary>
+    /// Передает главному окну код специалиста, вошедшего в приложение.
+    /// </summary>
+    public delegate string PermissDelegate(string permission);
+}

@@ -1,0 +1,40 @@
+// Stand-in for SQL Server's System.Data.SqlClient.SqlConnection on this machine: it reads the
+// forms' SQL Server connection string and hands on to the local MariaDB server through MySqlConnector.
+using System;
+using System.Data.Common;
+using MySqlConnector;
+
+namespace System.Data.SqlClient
+{
+    public class SqlConnection
+    {
+        internal readonly MySqlConnection Inner;
+
+        /// <summary>
+        /// Data Source "." is this machine: MariaDB's socket. Initial Catalog is the database.
+        /// Integrated Security=True is the signed-in OS user through MariaDB's unix_socket login.
+        /// </summary>
+        public SqlConnection(string connectionString)
+        {
+            DbConnectionStringBuilder given = new DbConnectionStringBuilder { ConnectionString = connectionString };
+            string host = given["Data Source"].ToString().Split('\\')[0];
+            MySqlConnectionStringBuilder builder = new MySqlConnectionStringBuilder
+            {
+                Server = host == "." ? "/run/mysqld/mysqld.sock" : host,
+                Database = given["Initial Catalog"].ToString(),
+                UserID = Environment.UserName,
+            };
+            Inner = new MySqlConnection(builder.ConnectionString);
+        }
+
+        public void Open()
+        {
+            Inner.Open();
+        }
+
+        public void Close()
+        {
+            Inner.Close();
+        }
+    }
+}

@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MySqlConnector;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DentalOffice.Tests
+{
+    /// <summary>
+    /// Drives the forms as a user does: reaches their controls, answers their modal windows.
+    /// </summary>
+    static class Ui
+    {
+        public static T Get<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null) return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        public static void Call(object owner, string method)
+        {
+            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { owner, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Runs the action and answers each modal window it opens: a message box by its text, any
+        /// other window by its title; the answer defaults to OK. Returns the texts in order.
+        /// </summary>
+        public static List<string> Answer(Action action, Func<Form, string, DialogResult> answer = null)
+        {
+            List<string> texts = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !seen.Contains(f)).ToList())
+                    {
+                        seen.Add(form);
+                        FieldInfo field = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        string text = field != null ? (string)field.GetValue(form) : form.Text;
+                        texts.Add(text);
+                        form.DialogResult = answer == null ? DialogResult.OK : answer(form, text);
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
+        }
+
+        public static void Click(Control owner, string button)
+        {
+            Get<Button>(owner, button).PerformClick();
+        }
+    }
+
+    /// <summary>
+    /// The DentalOffice database loaded afresh from db/DentalOffice.sql, with three specialists:
+    /// E1 (login doctor), E2 (superuser admin) and E3 (no login).
+    /// </summary>
+    static class Db
+    {
+        public static void Reset()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "db", "DentalOffice.sql"))) root = Path.GetDirectoryName(root);
+            Mysql("DROP DATABASE IF EXISTS DentalOffice;\n" + File.ReadAllText(Path.Combine(root, "db", "DentalOffice.sql")) + @"
+INSERT INTO Employees VALUES ('E1', 'Иван', 'Петрович'), ('E2', 'Анна', 'Сергеевна'), ('E3', 'Олег', 'Игоревич');
+INSERT INTO LogPas VALUES ('E1', 'doctor', 'pass1', FALSE), ('E2', 'admin', 'pass2', TRUE);");
+        }
+
+        static void Mysql(string script)
+        {
+            ProcessStartInfo start = new ProcessStartInfo("mysql") { RedirectStandardInput = true, RedirectStandardError = true, UseShellExecute = false };
+            using (Process mysql = Process.Start(start))
+            {
+                mysql.StandardInput.Write(script);
+                mysql.StandardInput.Close();
+                string error = mysql.StandardError.ReadToEnd();
+                mysql.WaitForExit();
+                if (mysql.ExitCode != 0) throw new InvalidOperationException(error);
+            }
+        }
+
+        public static object Scalar(string sql, params object[] values)
+        {
+            using (MySqlConnection connection = new MySqlConnection("Server=/run/mysqld/mysqld.sock;Database=DentalOffice;User ID=" + Environment.UserName))
+            using (MySqlCommand command = new MySqlCommand(sql, connection))
+            {
+                for (int i = 0; i < values.Length; i++) command.Parameters.AddWithValue("@p" + i, values[i]);
+                connection.Open();
+                return command.ExecuteScalar();
+            }
+        }
+    }
+}
