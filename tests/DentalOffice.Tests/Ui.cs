@@ -49,7 +49,9 @@ namespace DentalOffice.Tests
                         FieldInfo field = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         string text = field != null ? (string)field.GetValue(form) : form.Text;
                         texts.Add(text);
-                        form.DialogResult = answer == null ? DialogResult.OK : answer(form, text);
+                        DialogResult result = answer == null ? DialogResult.OK : answer(form, text);
+                        // Set after the tick: a window that closes at once may open the next one.
+                        form.BeginInvoke(new Action(() => form.DialogResult = result));
                     }
                 };
                 timer.Start();
@@ -58,9 +60,25 @@ namespace DentalOffice.Tests
             return texts;
         }
 
+        /// <summary>The values a grid's column shows, the new-row line left out.</summary>
+        public static object[] Column(DataGridView grid, int column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow).Select(row => row.Cells[column].Value).ToArray();
+        }
+
+        /// <summary>Types a value into a cell, as a user does.</summary>
+        public static void Edit(DataGridView grid, int column, int row, object value)
+        {
+            grid.Focus();
+            grid.CurrentCell = grid[column, row];
+            grid.CurrentCell.Value = value;
+        }
+
         public static void Click(Control owner, string button)
         {
-            Get<Button>(owner, button).PerformClick();
+            Button control = Get<Button>(owner, button);
+            control.Focus();
+            control.PerformClick();
         }
     }
 
