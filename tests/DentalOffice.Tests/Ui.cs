@@ -31,6 +31,9 @@ namespace DentalOffice.Tests
             owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { owner, EventArgs.Empty });
         }
 
+        /// <summary>How many Answer calls are running: only the innermost answers new windows.</summary>
+        static int answering;
+
         /// <summary>
         /// Runs the action and answers each modal window it opens: a message box by its text, any
         /// other window by its title; the answer defaults to OK. Returns the texts in order.
@@ -38,25 +41,47 @@ namespace DentalOffice.Tests
         public static List<string> Answer(Action action, Func<Form, string, DialogResult> answer = null)
         {
             List<string> texts = new List<string>();
-            HashSet<Form> seen = new HashSet<Form>();
+            HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            Exception failure = null;
+            int level = ++answering;
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (sender, e) =>
                 {
+                    if (level != answering) return;
                     foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !seen.Contains(f)).ToList())
                     {
                         seen.Add(form);
                         FieldInfo field = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         string text = field != null ? (string)field.GetValue(form) : form.Text;
                         texts.Add(text);
-                        DialogResult result = answer == null ? DialogResult.OK : answer(form, text);
-                        // Set after the tick: a window that closes at once may open the next one.
-                        form.BeginInvoke(new Action(() => form.DialogResult = result));
+                        // Answered after the tick, so that the windows the answer opens are answered too.
+                        form.BeginInvoke(new Action(() =>
+                        {
+                            DialogResult result = DialogResult.Cancel;
+                            try
+                            {
+                                result = answer == null ? DialogResult.OK : answer(form, text);
+                            }
+                            catch (Exception exception)
+                            {
+                                failure = failure ?? exception;
+                            }
+                            form.DialogResult = result;
+                        }));
                     }
                 };
                 timer.Start();
-                action();
+                try
+                {
+                    action();
+                }
+                finally
+                {
+                    answering--;
+                }
             }
+            if (failure != null) throw new InvalidOperationException("A modal window's check failed", failure);
             return texts;
         }
 
