@@ -30,34 +30,25 @@ namespace DentalOffice.Tests
                 Assert.Equal(new[] { "Недопустимое действие." }, Ui.Answer(() => Ui.Click(form, "Btn_Enter")));
             }
         }
+
         [Fact]
         public void SpecialistGetsHisMainWindowAndWrongPasswordFails()
         {
             using (Authorization form = SignIn("doctor", "wrong"))
             {
                 Assert.Equal(new[] { "Авторизация провалена." }, Ui.Answer(() => Ui.Click(form, "Btn_Enter")));
-
-                Ui.Get<TextBox>(form, "Tb_Log").Text = "doctor";
-                Ui.Get<TextBox>(form, "Tb_Pas").Text = "pass1";
-                Form main = null;
-                string code = null;
-                int procedures = 0;
-                var texts = Ui.Answer(() => Ui.Click(form, "Btn_Enter"), (window, text) =>
-                {
-                    if (window is DentalOfficeMain_Short)
-                    {
-                        main = window;
-                        code = Ui.Get<TextBox>(window, "Tb_EmpCode").Text;
-                        procedures = Ui.Get<DentalOfficeDataSet>(window, "dentalOfficeDataSet").HealingProcedures.Rows.Count;
-                        return DialogResult.Cancel;
-                    }
-                    return text.StartsWith("Внимание!") ? DialogResult.No : DialogResult.OK;
-                });
-                Assert.Equal("Добро пожаловать, Иван Петрович!", texts[0]);
-                Assert.IsType<DentalOfficeMain_Short>(main);
-                Assert.Equal("E1", code);
-                Assert.Equal(7, procedures);
             }
+            string code = null;
+            int procedures = 0;
+            Form main = Ui.SignIn("doctor", "pass1", window =>
+            {
+                code = Ui.Get<TextBox>(window, "Tb_EmpCode").Text;
+                procedures = Ui.Get<DentalOfficeDataSet>(window, "dentalOfficeDataSet").HealingProcedures.Rows.Count;
+            });
+            Assert.Equal("Добро пожаловать, Иван Петрович!", Ui.Welcome);
+            Assert.IsType<DentalOfficeMain_Short>(main);
+            Assert.Equal("E1", code);
+            Assert.Equal(7, procedures);
         }
 
         [Fact]

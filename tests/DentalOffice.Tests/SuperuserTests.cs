@@ -14,34 +14,11 @@ namespace DentalOffice.Tests
             Db.Reset();
         }
 
-        /// <summary>Signs in and runs the check in the window that opens, then closes it.</summary>
-        static Form SignIn(string login, string password, System.Action<Form> check)
-        {
-            Form main = null;
-            using (Authorization form = new Authorization())
-            {
-                form.Show();
-                Ui.Get<TextBox>(form, "Tb_Log").Text = login;
-                Ui.Get<TextBox>(form, "Tb_Pas").Text = password;
-                Ui.Answer(() => Ui.Click(form, "Btn_Enter"), (window, text) =>
-                {
-                    if (window is DentalOfficeMain_Short)
-                    {
-                        main = window;
-                        check(window);
-                        return DialogResult.Cancel;
-                    }
-                    return text.StartsWith("Внимание!") ? DialogResult.No : DialogResult.OK;
-                });
-            }
-            return main;
-        }
-
         [Fact]
         public void SuperuserWorksWithAnySpecialistsScheduleAndOpensAccessWindow()
         {
             Form opened = null;
-            Form main = SignIn("admin", "pass2", window =>
+            Form main = Ui.SignIn("admin", "pass2", window =>
             {
                 TextBox code = Ui.Get<TextBox>(window, "Tb_EmpCode");
                 Assert.False(code.ReadOnly);
@@ -98,7 +75,7 @@ namespace DentalOffice.Tests
                 Assert.Equal(new[] { "Нельзя создавать более одной записи доступа для специалиста" }, Create(access, 2, "nurse2", false));
                 Assert.Equal(new[] { "nurse" }, Logins(access));
             }
-            Assert.IsType<DentalOfficeMain>(SignIn("nurse", "pass3", window => { }));
+            Assert.IsType<DentalOfficeMain>(Ui.SignIn("nurse", "pass3", window => { }));
         }
 
         [Fact]
@@ -118,7 +95,7 @@ namespace DentalOffice.Tests
 
                 Assert.StartsWith("Логин и пароль для специалиста E1 созданы.", Create(access, 0, "doc", false).Single());
             }
-            Assert.Equal(typeof(DentalOfficeMain_Short), SignIn("doc", "pass3", window => { }).GetType());
+            Assert.Equal(typeof(DentalOfficeMain_Short), Ui.SignIn("doc", "pass3", window => { }).GetType());
         }
     }
 }

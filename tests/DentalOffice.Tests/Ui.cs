@@ -26,11 +26,6 @@ namespace DentalOffice.Tests
             throw new MissingFieldException(owner.GetType().Name, name);
         }
 
-        public static void Call(object owner, string method)
-        {
-            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { owner, EventArgs.Empty });
-        }
-
         /// <summary>How many Answer calls are running: only the innermost answers new windows.</summary>
         static int answering;
 
@@ -83,6 +78,32 @@ namespace DentalOffice.Tests
             }
             if (failure != null) throw new InvalidOperationException("A modal window's check failed", failure);
             return texts;
+        }
+
+        /// <summary>The first message of the last SignIn.</summary>
+        public static string Welcome { get; private set; }
+
+        /// <summary>Signs in and runs the check in the window that opens, then closes it.</summary>
+        public static Form SignIn(string login, string password, Action<Form> check)
+        {
+            Form main = null;
+            using (Authorization form = new Authorization())
+            {
+                form.Show();
+                Get<TextBox>(form, "Tb_Log").Text = login;
+                Get<TextBox>(form, "Tb_Pas").Text = password;
+                Welcome = Answer(() => Click(form, "Btn_Enter"), (window, text) =>
+                {
+                    if (window is DentalOfficeMain_Short)
+                    {
+                        main = window;
+                        check(window);
+                        return DialogResult.Cancel;
+                    }
+                    return text.StartsWith("Внимание!") ? DialogResult.No : DialogResult.OK;
+                }).FirstOrDefault();
+            }
+            return main;
         }
 
         /// <summary>The values a grid's column shows, the new-row line left out.</summary>
