@@ -737,6 +737,8 @@ namespace DentalOffice
 						Connection.Open();
 						try
 						{
+							// Commits a cell still in edit: under Mono, Validate does not.
+							DGV_Shedule.EndEdit();
 							Validate();
 							// Update uses the commands built by the SqlCommandBuilder in
 							// SelectShedule. It needs DataAdapter_SheduleOnECodeAndRDate to have

@@ -112,12 +112,15 @@ namespace DentalOffice.Tests
             return grid.Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow).Select(row => row.Cells[column].Value).ToArray();
         }
 
-        /// <summary>Types a value into a cell, as a user does.</summary>
-        public static void Edit(DataGridView grid, int column, int row, object value)
+        /// <summary>Types a value into a cell, or picks it in a combo cell, as a user does; the cell stays in edit.</summary>
+        public static void Edit(DataGridView grid, int column, int row, string value)
         {
             grid.Focus();
             grid.CurrentCell = grid[column, row];
-            grid.CurrentCell.Value = value;
+            grid.BeginEdit(true);
+            ComboBox combo = grid.EditingControl as ComboBox;
+            if (combo != null) combo.SelectedIndex = combo.FindStringExact(value);
+            else grid.EditingControl.Text = value;
         }
 
         public static void Click(Control owner, string button)
