@@ -33,6 +33,7 @@ namespace DentalOffice
                 catch
                 {
                     MessageBox.Show("Ошибка запроса базы данных.");
+                    return;
                 }
                 try
                 {
@@ -131,25 +132,31 @@ namespace DentalOffice
                             Reader.Close();
                             if (LP.SUser == "True".ToString())
                             {
-                                DialogResult Result = MessageBox.Show("Добро пожаловать, " + Name.ToString() + "!", "Доступ к приложению", MessageBoxButtons.OK);
+                                DialogResult Result = MessageBox.Show("Добро пожаловать, " + Name + "!", "Доступ к приложению", MessageBoxButtons.OK);
                                 if (Result == System.Windows.Forms.DialogResult.OK)
                                 {
                                     Tb_Log.Clear();
                                     Tb_Pas.Clear();
                                     DentalOfficeMain DOfMSU = new DentalOfficeMain();
                                     DOfMSU.ShowDialog();
+                                    DOfMSU.Dispose();
                                 }
                             }
                             else if (LP.SUser == "False".ToString())
                             {
-                                DialogResult Result = MessageBox.Show("Добро пожаловать, " + Name.ToString() + "!", "Доступ к приложению", MessageBoxButtons.OK);
+                                DialogResult Result = MessageBox.Show("Добро пожаловать, " + Name + "!", "Доступ к приложению", MessageBoxButtons.OK);
                                 if (Result == System.Windows.Forms.DialogResult.OK)
                                 {
                                     Tb_Log.Clear();
                                     Tb_Pas.Clear();
                                     DentalOfficeMain_Short DOfMU = new DentalOfficeMain_Short(Permiss);
                                     DOfMU.ShowDialog();
+                                    DOfMU.Dispose();
                                 }
+                            }
+                            else
+                            {
+                                MessageBox.Show("Авторизация провалена.");
                             }
                             #endregion  
                         }

@@ -605,8 +605,7 @@ namespace DentalOffice
 		#region кнопка показать расписание
 		/// <summary>
 		/// The caller must already have opened Connection. An empty employee code loads nothing and
-		/// shows no message, and query errors are swallowed by the inner catch, so the grid just
-		/// stays empty.
+		/// shows no message; a query error is shown by the inner catch and leaves the grid empty.
 		/// </summary>
 		public void SelectShedule()
 		{
@@ -652,7 +651,7 @@ namespace DentalOffice
 					}
 					catch
 					{
-
+						MessageBox.Show("Ошибка запроса базы данных");
 					}
 				}
 				#endregion
@@ -723,8 +722,9 @@ namespace DentalOffice
 		#endregion
 
 		#region кнопка сохранить расписание
-		private void Save_DGV_Shedule()
+		private bool Save_DGV_Shedule()
 		{
+			bool Saved = false;
 			// With the default new-row placeholder, a grid showing only that placeholder has
 			// RowCount 1. Saving therefore needs at least one real row, and an empty schedule is
 			// never sent to the adapter.
@@ -744,6 +744,7 @@ namespace DentalOffice
 							// SelectShedule. It needs DataAdapter_SheduleOnECodeAndRDate to have
 							// been created by a schedule load before any save.
 							DataAdapter_SheduleOnECodeAndRDate.Update(DataTable_SheduleOnEmpCodeAndRDate);
+							Saved = true;
 						}
 						catch
 						{
@@ -760,14 +761,13 @@ namespace DentalOffice
 					Connection.Close();
 				}
 			}
+			return Saved;
 		}
 
 		private void Btn_SaveShedule_Clicks(object sender, EventArgs e)
 		{
-			Save_DGV_Shedule();
-			// This repeats Save_DGV_Shedule's row check, so the confirmation appears only when a
-			// save was actually attempted.
-			if (DGV_Shedule.RowCount > 1)
+			// The confirmation appears only when the save went through.
+			if (Save_DGV_Shedule())
 			{
 				MessageBox.Show("Сохранение данных завершено");
 			}

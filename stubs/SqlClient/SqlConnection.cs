@@ -27,9 +27,21 @@ namespace System.Data.SqlClient
             Inner = new MySqlConnection(builder.ConnectionString);
         }
 
+        /// <summary>
+        /// A failed open leaves the connection closed, as SQL Server's does: MySqlConnector's stays
+        /// in Connecting, and every later Open would fail.
+        /// </summary>
         public void Open()
         {
-            Inner.Open();
+            try
+            {
+                Inner.Open();
+            }
+            catch
+            {
+                Inner.Close();
+                throw;
+            }
         }
 
         public void Close()
