@@ -208,7 +208,7 @@ namespace DentalOffice
 		}
 		#endregion
 
-		#region сквозное подключение реконструированного меню
+		#region подключение меню
 		private void ToolStripMenuItem_Close_Click(object sender, EventArgs e)
 		{
 			Close();
@@ -821,7 +821,7 @@ namespace DentalOffice
 		#endregion
 		#endregion
 
-		#region оформление вкладки с поиском пациента (новая модификация)
+		#region оформление вкладки с поиском пациента
 		private void Btn_SearchPatientsRecord_Clicks(object sender, EventArgs e)
 		{
 			Clear_DGV_SearchPatientsRecord();
