@@ -148,8 +148,8 @@ namespace DentalOffice
 
             LogPass NewSearchEmpCode = new LogPass(null);
 
-            Tb_TbAutoEmpCode.Text = Cbb_AddLogPassEmp.Text.ToString();
-            NewSearchEmpCode.EmplCode = Tb_TbAutoEmpCode.Text.ToString();
+            Tb_TbAutoEmpCode.Text = Cbb_AddLogPassEmp.Text;
+            NewSearchEmpCode.EmplCode = Tb_TbAutoEmpCode.Text;
             try
             {
                 Connection.Open();
@@ -233,11 +233,11 @@ namespace DentalOffice
 
             {
 
-                DialogResult Msg = MessageBox.Show("Внимание! Вы точно хотите удалить логин и пароль специалиста " + Tb_TbAutoEmpCode.Text.ToString() + "? ", "Удаление логина и пароля", MessageBoxButtons.YesNo);
+                DialogResult Msg = MessageBox.Show("Внимание! Вы точно хотите удалить логин и пароль специалиста " + Tb_TbAutoEmpCode.Text + "? ", "Удаление логина и пароля", MessageBoxButtons.YesNo);
                 if (Msg == DialogResult.Yes)
                 {
                     LogPass NewDelSearchEmpCode = new LogPass(null);
-                    NewDelSearchEmpCode.EmplCode = Tb_TbAutoEmpCode.Text.ToString();
+                    NewDelSearchEmpCode.EmplCode = Tb_TbAutoEmpCode.Text;
                     try
                     {
                         Connection.Open();
@@ -258,7 +258,7 @@ namespace DentalOffice
                         new SqlCommandBuilder(DataAdapter_PassEmployeeRecord);
                         DataAdapter_PassEmployeeRecord.Fill(DataTable_PassEmployeeRecord);
                         DGV_AddLogPass.DataSource = DataTable_PassEmployeeRecord;
-                        MessageBox.Show("Логин и пароль специалиста " + Tb_TbAutoEmpCode.Text.ToString() + " удалены. " + Environment.NewLine + "Доступ к функционалу приложения специалистом " + Tb_TbAutoEmpCode.Text.ToString() + " запрещен.");
+                        MessageBox.Show("Логин и пароль специалиста " + Tb_TbAutoEmpCode.Text + " удалены. " + Environment.NewLine + "Доступ к функционалу приложения специалистом " + Tb_TbAutoEmpCode.Text + " запрещен.");
 
                         Refresh_DGV_AddLogPass();
                     }
@@ -303,12 +303,12 @@ namespace DentalOffice
                 }
 
                 Tb_TbAutoEmpCode.Clear();
-                Tb_TbAutoEmpCode.Text = Cbb_AddLogPassEmp.Text.ToString();
+                Tb_TbAutoEmpCode.Text = Cbb_AddLogPassEmp.Text;
                 LogPass NewAddEmpLogPass = new LogPass(null, null, null, null);
-                NewAddEmpLogPass.EmplCode = Tb_TbAutoEmpCode.Text.ToString();
-                NewAddEmpLogPass.EmpLog = Tb_TbAutoEmpLog.Text.ToString();
-                NewAddEmpLogPass.EmpPass = Tb_TbAutoEmpPass.Text.ToString();
-                NewAddEmpLogPass.SUser = Tb_SU.Text.ToString();
+                NewAddEmpLogPass.EmplCode = Tb_TbAutoEmpCode.Text;
+                NewAddEmpLogPass.EmpLog = Tb_TbAutoEmpLog.Text;
+                NewAddEmpLogPass.EmpPass = Tb_TbAutoEmpPass.Text;
+                NewAddEmpLogPass.SUser = Tb_SU.Text;
 
                 try
                 {

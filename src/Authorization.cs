@@ -45,8 +45,8 @@ namespace DentalOffice
                         "@EmpLoCode = @EmpLoCode" +
                         ",  @EmpPaCode = @EmpPaCode; ";
                     SqlCommand CommandLog = new SqlCommand(SqlExpression, Connection);
-                    CommandLog.Parameters.AddWithValue("@EmpLoCode", Tb_Log.Text.ToString());
-                    CommandLog.Parameters.AddWithValue("@EmpPaCode", Tb_Pas.Text.ToString());
+                    CommandLog.Parameters.AddWithValue("@EmpLoCode", Tb_Log.Text);
+                    CommandLog.Parameters.AddWithValue("@EmpPaCode", Tb_Pas.Text);
 
                     SqlDataReader ReaderLog = CommandLog.ExecuteReader();
                     while (ReaderLog.Read())
@@ -63,8 +63,8 @@ namespace DentalOffice
                         "@EmpLoCode = @EmpLoCode" +
                         ",  @EmpPaCode = @EmpPaCode; ";
                     SqlCommand CommandPass = new SqlCommand(SqlExpression, Connection);
-                    CommandPass.Parameters.AddWithValue("@EmpLoCode", Tb_Log.Text.ToString());
-                    CommandPass.Parameters.AddWithValue("@EmpPaCode", Tb_Pas.Text.ToString());
+                    CommandPass.Parameters.AddWithValue("@EmpLoCode", Tb_Log.Text);
+                    CommandPass.Parameters.AddWithValue("@EmpPaCode", Tb_Pas.Text);
 
                     SqlDataReader ReaderPass = CommandPass.ExecuteReader();
                     while (ReaderPass.Read())
@@ -77,8 +77,8 @@ namespace DentalOffice
                     #endregion
 
                     #region Проверка совпадений с БД
-                    if (LP.EmpLog == Tb_Log.Text.ToString() &&
-                        LP.EmpPass == Tb_Pas.Text.ToString())
+                    if (LP.EmpLog == Tb_Log.Text &&
+                        LP.EmpPass == Tb_Pas.Text)
                         {
                             #region Проверка У СОТРУДНИКА с БД по записи в теблице: Супер Юзер
                             SqlExpression = null;
@@ -86,8 +86,8 @@ namespace DentalOffice
                             "@EmpLoCode = @EmpLoCode" +
                             ",  @EmpPaCode = @EmpPaCode; ";
                             SqlCommand CommandSU = new SqlCommand(SqlExpression, Connection);
-                            CommandSU.Parameters.AddWithValue("@EmpLoCode", Tb_Log.Text.ToString());
-                            CommandSU.Parameters.AddWithValue("@EmpPaCode", Tb_Pas.Text.ToString());
+                            CommandSU.Parameters.AddWithValue("@EmpLoCode", Tb_Log.Text);
+                            CommandSU.Parameters.AddWithValue("@EmpPaCode", Tb_Pas.Text);
 
                             SqlDataReader ReaderSU = CommandSU.ExecuteReader();
 
@@ -103,8 +103,8 @@ namespace DentalOffice
                             "@EmpLoCode = @EmpLoCode" +
                             ",  @EmpPaCode = @EmpPaCode; ";
                             SqlCommand CommandCode = new SqlCommand(SqlExpression, Connection);
-                            CommandCode.Parameters.AddWithValue("@EmpLoCode", Tb_Log.Text.ToString());
-                            CommandCode.Parameters.AddWithValue("@EmpPaCode", Tb_Pas.Text.ToString());
+                            CommandCode.Parameters.AddWithValue("@EmpLoCode", Tb_Log.Text);
+                            CommandCode.Parameters.AddWithValue("@EmpPaCode", Tb_Pas.Text);
 
                             SqlDataReader ReaderCode = CommandCode.ExecuteReader();
 
@@ -130,7 +130,7 @@ namespace DentalOffice
                                 Name = Reader["EmployeeName"].ToString() + " " + Reader["EmployeePatronymic"].ToString();
                             }
                             Reader.Close();
-                            if (LP.SUser == "True".ToString())
+                            if (LP.SUser == "True")
                             {
                                 DialogResult Result = MessageBox.Show("Добро пожаловать, " + Name + "!", "Доступ к приложению", MessageBoxButtons.OK);
                                 if (Result == System.Windows.Forms.DialogResult.OK)
@@ -142,7 +142,7 @@ namespace DentalOffice
                                     DOfMSU.Dispose();
                                 }
                             }
-                            else if (LP.SUser == "False".ToString())
+                            else if (LP.SUser == "False")
                             {
                                 DialogResult Result = MessageBox.Show("Добро пожаловать, " + Name + "!", "Доступ к приложению", MessageBoxButtons.OK);
                                 if (Result == System.Windows.Forms.DialogResult.OK)
@@ -185,8 +185,8 @@ namespace DentalOffice
 
         private string Permiss(string permission) 
         {
-            permission = Tb_Co.Text.ToString();
-            return permission.ToString();
+            permission = Tb_Co.Text;
+            return permission;
         }
 
         private void Btn_Exit_Click(object sender, EventArgs e)

@@ -361,7 +361,7 @@ namespace DentalOffice
         {
             // The delete tab always works on the specialist chosen on the report tab. Its own text
             // box is read-only.
-            Tb_EmpCodeForDeleting.Text = Tb_CRepEmployeeCode.Text.ToString();
+            Tb_EmpCodeForDeleting.Text = Tb_CRepEmployeeCode.Text;
 
             Clear_DGV_Delete();
 

@@ -283,8 +283,8 @@ namespace DentalOffice
 		/// </summary>
 		string PermissReport (string permissionReport)
 		{
-			permissionReport = this.Tb_EmpCode.Text.ToString();
-			return permissionReport.ToString();
+			permissionReport = this.Tb_EmpCode.Text;
+			return permissionReport;
 		}
 
 
@@ -616,7 +616,7 @@ namespace DentalOffice
 			////ввод данных в поле Дата приема
 			S.SheduleReceiptDate = Convert.ToDateTime(this.DTP_DTPSheduleDate.Value);
 			////ввод данных в поле Дата на форме
-			Tb_RDate.Text = Convert.ToString(DTP_DTPSheduleDate.Text);
+			Tb_RDate.Text = DTP_DTPSheduleDate.Text;
 
 			try
 			{
@@ -788,7 +788,7 @@ namespace DentalOffice
 
 			// The code is read again after Clear, so P.Code is always the current text of the code
 			// box.
-			Patient P = new Patient(Convert.ToString(Tb_PatientCode.Text));
+			Patient P = new Patient(Tb_PatientCode.Text);
 			P.Code = null;
 			// This empties the system clipboard for every application, whatever the outcome of the
 			// paste.
