@@ -142,13 +142,13 @@ namespace DentalOffice
 
             // The properties set just below are read from the same controls, so the constructor
             // arguments and the property values always match.
-            Shedule Shedule = new Shedule(Tb_CRepEmployeeCode.Text, Convert.ToDateTime(DTP_SheduleDateStart.Value), Convert.ToDateTime(DTP_SheduleDateEnd.Value), Convert.ToDateTime(DTP_RTimeStart.Value), Convert.ToDateTime(DTP_RTimeEnd.Value));
+            Shedule Shedule = new Shedule(Tb_CRepEmployeeCode.Text, DTP_SheduleDateStart.Value, DTP_SheduleDateEnd.Value, DTP_RTimeStart.Value, DTP_RTimeEnd.Value);
 
             Shedule.SheduleEmployeeCode = Tb_CRepEmployeeCode.Text;
-            Shedule.SheduleReceiptDate_start = Convert.ToDateTime(DTP_SheduleDateStart.Value);
-            Shedule.SheduleReceiptDate_end = Convert.ToDateTime(DTP_SheduleDateEnd.Value);
-            Shedule.SheduleReceiptTime_start = Convert.ToDateTime(DTP_RTimeStart.Value);
-            Shedule.SheduleReceiptTime_end = Convert.ToDateTime(DTP_RTimeEnd.Value);
+            Shedule.SheduleReceiptDate_start = DTP_SheduleDateStart.Value;
+            Shedule.SheduleReceiptDate_end = DTP_SheduleDateEnd.Value;
+            Shedule.SheduleReceiptTime_start = DTP_RTimeStart.Value;
+            Shedule.SheduleReceiptTime_end = DTP_RTimeEnd.Value;
 
             try
             {
@@ -272,13 +272,13 @@ namespace DentalOffice
 
                 // Repeats the range validation from ReportSearch because the delete procedure
                 // receives the same five parameters.
-                Shedule Shedule = new Shedule(Tb_CRepEmployeeCode.Text, Convert.ToDateTime(DTP_SheduleDateStart.Value), Convert.ToDateTime(DTP_SheduleDateEnd.Value), Convert.ToDateTime(DTP_RTimeStart.Value), Convert.ToDateTime(DTP_RTimeEnd.Value));
+                Shedule Shedule = new Shedule(Tb_CRepEmployeeCode.Text, DTP_SheduleDateStart.Value, DTP_SheduleDateEnd.Value, DTP_RTimeStart.Value, DTP_RTimeEnd.Value);
 
                 Shedule.SheduleEmployeeCode = Tb_CRepEmployeeCode.Text;
-                Shedule.SheduleReceiptDate_start = Convert.ToDateTime(DTP_SheduleDateStart.Value);
-                Shedule.SheduleReceiptDate_end = Convert.ToDateTime(DTP_SheduleDateEnd.Value);
-                Shedule.SheduleReceiptTime_start = Convert.ToDateTime(DTP_RTimeStart.Value);
-                Shedule.SheduleReceiptTime_end = Convert.ToDateTime(DTP_RTimeEnd.Value);
+                Shedule.SheduleReceiptDate_start = DTP_SheduleDateStart.Value;
+                Shedule.SheduleReceiptDate_end = DTP_SheduleDateEnd.Value;
+                Shedule.SheduleReceiptTime_start = DTP_RTimeStart.Value;
+                Shedule.SheduleReceiptTime_end = DTP_RTimeEnd.Value;
 
                 try
                 {
@@ -365,10 +365,10 @@ namespace DentalOffice
 
             Clear_DGV_Delete();
 
-            Shedule Shedule = new Shedule(Tb_EmpCodeForDeleting.Text, Convert.ToDateTime(DTP_MoreDates.Value));
+            Shedule Shedule = new Shedule(Tb_EmpCodeForDeleting.Text, DTP_MoreDates.Value);
 
             Shedule.SheduleEmployeeCode = Tb_EmpCodeForDeleting.Text;
-            Shedule.SheduleReceiptDate = Convert.ToDateTime(DTP_MoreDates.Value);
+            Shedule.SheduleReceiptDate = DTP_MoreDates.Value;
 
             try
             {
@@ -447,10 +447,10 @@ namespace DentalOffice
             {
                 // The cut-off date comes from DTP_MoreDates, which is capped at one year ago, so
                 // the range sent for deletion ends at least a year in the past.
-                Shedule Shedule = new Shedule(Tb_EmpCodeForDeleting.Text, Convert.ToDateTime(DTP_MoreDates.Value));
+                Shedule Shedule = new Shedule(Tb_EmpCodeForDeleting.Text, DTP_MoreDates.Value);
 
                 Shedule.SheduleEmployeeCode = Tb_EmpCodeForDeleting.Text;
-                Shedule.SheduleReceiptDate = Convert.ToDateTime(DTP_MoreDates.Value);
+                Shedule.SheduleReceiptDate = DTP_MoreDates.Value;
 
                 try
                 {

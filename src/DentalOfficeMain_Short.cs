@@ -312,7 +312,7 @@ namespace DentalOffice
 											Tb_PatientPhone.Text,
 											Tb_PatientCode.Text,
 											Tb_PatientAddress.Text,
-											Convert.ToDateTime(DTP_PatientAge.Value));
+											DTP_PatientAge.Value);
 			// The constructor already received these values. They are assigned again here, and the
 			// phone assignment is repeated in its own try once the phone is known to be non-empty.
 			P.Name = Tb_PatientName.Text;
@@ -325,7 +325,7 @@ namespace DentalOffice
 			Tb_PatientCode.Text = Tb_PatientPhone.Text + Tb_FullPatientName.Text;
 			P.Code = Tb_PatientCode.Text;
 			P.Address = Tb_PatientAddress.Text;
-			P.Age = Convert.ToDateTime(DTP_PatientAge.Value);
+			P.Age = DTP_PatientAge.Value;
 			//подключение клиента к серверу БД
 			try
 			{
@@ -535,11 +535,11 @@ namespace DentalOffice
 			Clear_DGV_Shedule();
 
 			Shedule S = new Shedule(Tb_EmpCode.Text,
-											Convert.ToDateTime(DTP_DTPSheduleDate.Value));
+											DTP_DTPSheduleDate.Value);
 			////ввод данных в поле Код специалиста
 			S.SheduleEmployeeCode = Tb_EmpCode.Text;
 			////ввод данных в поле Дата приема
-			S.SheduleReceiptDate = Convert.ToDateTime(this.DTP_DTPSheduleDate.Value);
+			S.SheduleReceiptDate = this.DTP_DTPSheduleDate.Value;
 			//подключение клиента к серверу БД
 			try
 			{
@@ -610,11 +610,11 @@ namespace DentalOffice
 		public void SelectShedule()
 		{
 			Shedule S = new Shedule(Tb_EmpCode.Text,
-											Convert.ToDateTime(DTP_DTPSheduleDate.Value));
+											DTP_DTPSheduleDate.Value);
 			////ввод данных в поле Код специалиста
 			S.SheduleEmployeeCode = Tb_EmpCode.Text;
 			////ввод данных в поле Дата приема
-			S.SheduleReceiptDate = Convert.ToDateTime(this.DTP_DTPSheduleDate.Value);
+			S.SheduleReceiptDate = this.DTP_DTPSheduleDate.Value;
 			////ввод данных в поле Дата на форме
 			Tb_RDate.Text = DTP_DTPSheduleDate.Text;
 
