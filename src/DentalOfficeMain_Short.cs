@@ -222,8 +222,8 @@ namespace DentalOffice
 
 		private void ToolStripMenuItem_Reference_Click(object sender, EventArgs e)
 		{
-			Reference AA = new Reference();
-			AA.ShowDialog();
+			Reference R = new Reference();
+			R.ShowDialog();
 		}
 
 		private void ToolStripMenuItem_PatientsRecord_Click(object sender, EventArgs e)
