@@ -10,19 +10,10 @@ namespace DentalOffice.Tests
             Db.Reset();
         }
 
-        static Authorization SignIn(string login, string password)
-        {
-            Authorization form = new Authorization();
-            form.Show();
-            Ui.Get<TextBox>(form, "Tb_Log").Text = login;
-            Ui.Get<TextBox>(form, "Tb_Pas").Text = password;
-            return form;
-        }
-
         [Fact]
         public void EmptyLoginOrPasswordIsRefused()
         {
-            using (Authorization form = SignIn("doctor", ""))
+            using (Authorization form = Ui.SignInWindow("doctor", ""))
             {
                 Assert.Equal(new[] { "Недопустимое действие." }, Ui.Answer(() => Ui.Click(form, "Btn_Enter")));
                 Ui.Get<TextBox>(form, "Tb_Log").Text = "";
@@ -34,7 +25,7 @@ namespace DentalOffice.Tests
         [Fact]
         public void SpecialistGetsHisMainWindowAndWrongPasswordFails()
         {
-            using (Authorization form = SignIn("doctor", "wrong"))
+            using (Authorization form = Ui.SignInWindow("doctor", "wrong"))
             {
                 Assert.Equal(new[] { "Авторизация провалена." }, Ui.Answer(() => Ui.Click(form, "Btn_Enter")));
             }
@@ -54,7 +45,7 @@ namespace DentalOffice.Tests
         [Fact]
         public void CloseButtonClosesTheWindow()
         {
-            Authorization form = SignIn("", "");
+            Authorization form = Ui.SignInWindow("", "");
             Ui.Click(form, "Btn_Exit");
             Assert.True(form.IsDisposed);
         }

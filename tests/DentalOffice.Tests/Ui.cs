@@ -83,15 +83,22 @@ namespace DentalOffice.Tests
         /// <summary>The first message of the last SignIn.</summary>
         public static string Welcome { get; private set; }
 
+        /// <summary>Opens the sign-in window, as the start does, with the login and password typed in.</summary>
+        public static Authorization SignInWindow(string login, string password)
+        {
+            Authorization form = new Authorization();
+            form.Show();
+            Get<TextBox>(form, "Tb_Log").Text = login;
+            Get<TextBox>(form, "Tb_Pas").Text = password;
+            return form;
+        }
+
         /// <summary>Signs in and runs the check in the window that opens, then closes it.</summary>
         public static Form SignIn(string login, string password, Action<Form> check)
         {
             Form main = null;
-            using (Authorization form = new Authorization())
+            using (Authorization form = SignInWindow(login, password))
             {
-                form.Show();
-                Get<TextBox>(form, "Tb_Log").Text = login;
-                Get<TextBox>(form, "Tb_Pas").Text = password;
                 Welcome = Answer(() => Click(form, "Btn_Enter"), (window, text) =>
                 {
                     if (window is DentalOfficeMain_Short)
